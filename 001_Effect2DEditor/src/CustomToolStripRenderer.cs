@@ -20,7 +20,7 @@ namespace Effect2DEditor
                 // Replacing the base background means the drop-down arrow must be drawn here, or
                 // it disappears when checked.
                 this.DrawArrow(new System.Windows.Forms.ToolStripArrowRenderEventArgs(e.Graphics, item, item.DropDownButtonBounds, SystemColors.ControlText, System.Windows.Forms.ArrowDirection.Down));
-                Pen p = new Pen(ColorTable.ButtonSelectedBorder);
+                using Pen p = new Pen(ColorTable.ButtonSelectedBorder);
                 // Divider sits at the drop-down button's left edge, inset 2 pixels top and bottom.
                 e.Graphics.DrawLine(p, new Point(item.DropDownButtonBounds.Left, item.DropDownButtonBounds.Top + 2), new Point(item.DropDownButtonBounds.Left, item.DropDownButtonBounds.Bottom - 2));
             }

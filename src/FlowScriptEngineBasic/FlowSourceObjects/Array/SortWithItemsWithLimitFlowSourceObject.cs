@@ -1,6 +1,5 @@
 namespace FlowScriptEngineBasic.FlowSourceObjects.Array
 {
-    using System;
     using FlowScriptEngine;
 
     /// <summary>

@@ -1,7 +1,6 @@
 namespace FlowScriptEngineBasic.FlowSourceObjects.ArrayList
 {
     using System.Collections.Generic;
-    using System.Linq;
     using FlowScriptEngine;
 
     /// <summary>

@@ -1,6 +1,5 @@
 namespace FlowScriptEngineBasic.FlowSourceObjects.ArrayList
 {
-    using System;
     using System.Collections.Generic;
     using FlowScriptEngine;
 

@@ -4,7 +4,7 @@ namespace FlowScriptEngineBasic.FlowSourceObjects.ArrayList
     using FlowScriptEngine;
 
     /// <summary>
-    /// Adds the value out at the end of arrayList.
+    /// Adds the elements of Value at the end of an ArrayList.
     /// </summary>
     [ToolTipText("ArrayList_AddRange_Summary")]
     public class AddRangeFlowSourceObject : ArrayListFlowSourceObjectBase

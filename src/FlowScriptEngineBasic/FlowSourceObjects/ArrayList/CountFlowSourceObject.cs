@@ -46,7 +46,7 @@ namespace FlowScriptEngineBasic.FlowSourceObjects.ArrayList
 
         /// <summary>
         /// Unlike most list nodes here, Count has no run step, so its Success and Failed events are
-        /// never raised by the shown code.
+        /// never raised.
         /// </summary>
         public override string Name
         {
